@@ -1,0 +1,8 @@
+internal sealed class CharField : a {
+	// Fields
+	private char value;
+
+	// Methods
+	public CharField() {
+	}
+}
