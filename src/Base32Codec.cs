@@ -13,6 +13,14 @@ internal sealed class Base32Codec {
 
 		s = s.ToUpper();
 
+		if(s.Length < 2) {
+			// One character holds no whole byte, so only the empty string decodes here
+			if(s.Length == 1) {
+				throw new Exception(ei.alt(-1781717539));
+			}
+			return data;
+		}
+
 		if(s.Length < 3) {
 			data[0] = (byte)(Alphabet.IndexOf(s[0]) | (Alphabet.IndexOf(s[1]) << 5));
 			return data;

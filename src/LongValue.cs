@@ -50,7 +50,7 @@ internal sealed class LongValue : a {
 		this.jy(source.jy());
 		switch (source.Kind) {
 			case gw.Char: {
-				this.WriteValue((long)Convert.ToByte(((CharField)source).aeb()));
+				this.WriteValue((long)((CharField)source).aeb());
 				break;
 			}
 			case gw.Int16: {

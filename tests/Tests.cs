@@ -16,6 +16,8 @@ public class Tests {
 		Assert.Equal(12345, Base32Codec.DecodeValue(Base32Codec.EncodeInt(12345)));
 		string text = Base32Codec.Encode(new byte[] { 1, 2, 3, 4, 5 });
 		Assert.Throws<Exception>(() => Base32Codec.Decode("#" + text.Substring(1)));
+		Assert.Empty(Base32Codec.Decode(""));
+		Assert.Throws<Exception>(() => Base32Codec.Decode(text.Substring(0, 1)));
 	}
 
 	[Fact]
@@ -36,6 +38,8 @@ public class Tests {
 		letter.jy(false);
 		Assert.Equal(65L, value.Assign(letter).Value);
 		Assert.False(value.jy());
+		letter.Value = '\u0416';
+		Assert.Equal(1046L, value.Assign(letter).Value);
 		a[] sources = { new cn(), new e(), new dv() };
 		sources[0].Value = -5;
 		sources[1].Value = 2.7;
