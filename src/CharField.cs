@@ -1,6 +1,6 @@
 using System;
 
-internal sealed class CharField : a {
+internal sealed class CharField : TypedValue {
 	// Fields
 	private char value;
 
@@ -8,7 +8,7 @@ internal sealed class CharField : a {
 	public CharField() {
 	}
 
-	public char aeb() {
+	public char ReadValue() {
 		return this.value;
 	}
 
@@ -21,9 +21,9 @@ internal sealed class CharField : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.Char;
+			return ValueKind.Char;
 		}
 	}
 }

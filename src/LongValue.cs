@@ -1,6 +1,6 @@
 using System;
 
-internal sealed class LongValue : a {
+internal sealed class LongValue : TypedValue {
 	// Fields
 	private long number;
 
@@ -33,80 +33,80 @@ internal sealed class LongValue : a {
 		}
 	}
 
-	public override a Clone() {
+	public override TypedValue Clone() {
 		LongValue copy = new LongValue();
 		copy.WriteValue(this.number);
-		copy.jy(this.jy());
+		copy.Flag(this.Flag());
 		return copy;
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.Int64;
+			return ValueKind.Int64;
 		}
 	}
 
-	public override a Assign(a source) {
-		this.jy(source.jy());
+	public override TypedValue Assign(TypedValue source) {
+		this.Flag(source.Flag());
 		switch (source.Kind) {
-			case gw.Char: {
-				this.WriteValue((long)((CharField)source).aeb());
+			case ValueKind.Char: {
+				this.WriteValue((long)((CharField)source).ReadValue());
 				break;
 			}
-			case gw.Int16: {
-				this.WriteValue((long)((b)source).ka());
+			case ValueKind.Int16: {
+				this.WriteValue((long)((ShortValue)source).ReadValue());
 				break;
 			}
-			case gw.UInt16: {
-				this.WriteValue((long)((bd)source).nr());
+			case ValueKind.UInt16: {
+				this.WriteValue((long)((UShortValue)source).ReadValue());
 				break;
 			}
-			case gw.Int32: {
-				this.WriteValue((long)((cn)source).aed());
+			case ValueKind.Int32: {
+				this.WriteValue((long)((IntValue)source).ReadValue());
 				break;
 			}
-			case gw.UInt32: {
-				this.WriteValue((long)((dw)source).akf());
+			case ValueKind.UInt32: {
+				this.WriteValue((long)((UIntValue)source).ReadValue());
 				break;
 			}
-			case gw.UInt64: {
-				this.WriteValue((long)((gt)source).avk());
+			case ValueKind.UInt64: {
+				this.WriteValue((long)((ULongValue)source).ReadValue());
 				break;
 			}
-			case gw.Single: {
-				this.WriteValue((long)((hy)source).bao());
+			case ValueKind.Single: {
+				this.WriteValue((long)((FloatValue)source).ReadValue());
 				break;
 			}
-			case gw.Int64: {
+			case ValueKind.Int64: {
 				this.WriteValue(((LongValue)source).ReadValue());
 				break;
 			}
-			case gw.Double: {
-				this.WriteValue((long)((e)source).kj());
+			case ValueKind.Double: {
+				this.WriteValue((long)((DoubleValue)source).ReadValue());
 				break;
 			}
-			case gw.Boolean: {
-				this.WriteValue(Convert.ToInt64(((dv)source).akd()));
+			case ValueKind.Boolean: {
+				this.WriteValue(Convert.ToInt64(((BoolValue)source).ReadValue()));
 				break;
 			}
-			case gw.Decimal: {
-				this.WriteValue(Convert.ToInt64(((ib)source).bat()));
+			case ValueKind.Decimal: {
+				this.WriteValue(Convert.ToInt64(((DecimalValue)source).ReadValue()));
 				break;
 			}
-			case gw.IntPtr: {
-				this.WriteValue((long)(IntPtr)((cq)source).aew());
+			case ValueKind.IntPtr: {
+				this.WriteValue((long)(IntPtr)((IntPtrValue)source).ReadValue());
 				break;
 			}
-			case gw.UIntPtr: {
-				this.WriteValue((long)(ulong)((fr)source).arm());
+			case ValueKind.UIntPtr: {
+				this.WriteValue((long)(ulong)((UIntPtrValue)source).ReadValue());
 				break;
 			}
-			case gw.Byte: {
-				this.WriteValue((long)((hx)source).bam());
+			case ValueKind.Byte: {
+				this.WriteValue((long)((ByteValue)source).ReadValue());
 				break;
 			}
-			case gw.SByte: {
-				this.WriteValue((long)((gs)source).avi());
+			case ValueKind.SByte: {
+				this.WriteValue((long)((SByteValue)source).ReadValue());
 				break;
 			}
 			default: {

@@ -29,24 +29,24 @@ public class Tests {
 		Assert.Equal(-3L, value.Value);
 		value.Value = "42";
 		Assert.Equal(42L, value.Value);
-		value.jy(true);
+		value.Flag(true);
 		LongValue copy = (LongValue)value.Clone();
 		Assert.Equal(42L, copy.ReadValue());
-		Assert.True(copy.jy());
+		Assert.True(copy.Flag());
 		CharField letter = new CharField();
 		letter.Value = 'A';
-		letter.jy(false);
+		letter.Flag(false);
 		Assert.Equal(65L, value.Assign(letter).Value);
-		Assert.False(value.jy());
+		Assert.False(value.Flag());
 		letter.Value = '\u0416';
 		Assert.Equal(1046L, value.Assign(letter).Value);
-		a[] sources = { new cn(), new e(), new dv() };
+		TypedValue[] sources = { new IntValue(), new DoubleValue(), new BoolValue() };
 		sources[0].Value = -5;
 		sources[1].Value = 2.7;
 		sources[2].Value = true;
-		sources[2].jy(true);
+		sources[2].Flag(true);
 		Assert.Equal(new object[] { -5L, 2L, 1L }, Array.ConvertAll(sources, s => value.Assign(s).Value));
-		Assert.True(value.jy());
+		Assert.True(value.Flag());
 	}
 
 	[Fact]

@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class cq : a {
+internal sealed class IntPtrValue : TypedValue {
 	// Fields
 	private IntPtr value;
 
 	// Methods
-	public IntPtr aew() {
+	public IntPtr ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class cq : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.IntPtr;
+			return ValueKind.IntPtr;
 		}
 	}
 }

@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class hx : a {
+internal sealed class ByteValue : TypedValue {
 	// Fields
 	private byte value;
 
 	// Methods
-	public byte bam() {
+	public byte ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class hx : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.Byte;
+			return ValueKind.Byte;
 		}
 	}
 }

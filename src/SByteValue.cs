@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class gs : a {
+internal sealed class SByteValue : TypedValue {
 	// Fields
 	private sbyte value;
 
 	// Methods
-	public sbyte avi() {
+	public sbyte ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class gs : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.SByte;
+			return ValueKind.SByte;
 		}
 	}
 }

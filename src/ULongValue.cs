@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class gt : a {
+internal sealed class ULongValue : TypedValue {
 	// Fields
 	private ulong value;
 
 	// Methods
-	public ulong avk() {
+	public ulong ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class gt : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.UInt64;
+			return ValueKind.UInt64;
 		}
 	}
 }

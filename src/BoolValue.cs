@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class dv : a {
+internal sealed class BoolValue : TypedValue {
 	// Fields
 	private bool value;
 
 	// Methods
-	public bool akd() {
+	public bool ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class dv : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.Boolean;
+			return ValueKind.Boolean;
 		}
 	}
 }

@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class b : a {
+internal sealed class ShortValue : TypedValue {
 	// Fields
 	private short value;
 
 	// Methods
-	public short ka() {
+	public short ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class b : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.Int16;
+			return ValueKind.Int16;
 		}
 	}
 }

@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class ib : a {
+internal sealed class DecimalValue : TypedValue {
 	// Fields
 	private decimal value;
 
 	// Methods
-	public decimal bat() {
+	public decimal ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class ib : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.Decimal;
+			return ValueKind.Decimal;
 		}
 	}
 }

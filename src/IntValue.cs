@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class cn : a {
+internal sealed class IntValue : TypedValue {
 	// Fields
 	private int value;
 
 	// Methods
-	public int aed() {
+	public int ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class cn : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.Int32;
+			return ValueKind.Int32;
 		}
 	}
 }

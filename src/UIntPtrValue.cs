@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class fr : a {
+internal sealed class UIntPtrValue : TypedValue {
 	// Fields
 	private UIntPtr value;
 
 	// Methods
-	public UIntPtr arm() {
+	public UIntPtr ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class fr : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.UIntPtr;
+			return ValueKind.UIntPtr;
 		}
 	}
 }

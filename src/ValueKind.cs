@@ -1,4 +1,4 @@
-internal enum gw {
+internal enum ValueKind {
 	Boolean,
 	Char,
 	SByte,

@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class e : a {
+internal sealed class DoubleValue : TypedValue {
 	// Fields
 	private double value;
 
 	// Methods
-	public double kj() {
+	public double ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class e : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.Double;
+			return ValueKind.Double;
 		}
 	}
 }

@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class dw : a {
+internal sealed class UIntValue : TypedValue {
 	// Fields
 	private uint value;
 
 	// Methods
-	public uint akf() {
+	public uint ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class dw : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.UInt32;
+			return ValueKind.UInt32;
 		}
 	}
 }

@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class bd : a {
+internal sealed class UShortValue : TypedValue {
 	// Fields
 	private ushort value;
 
 	// Methods
-	public ushort nr() {
+	public ushort ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class bd : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.UInt16;
+			return ValueKind.UInt16;
 		}
 	}
 }

@@ -1,11 +1,11 @@
 using System;
 
-internal sealed class hy : a {
+internal sealed class FloatValue : TypedValue {
 	// Fields
 	private float value;
 
 	// Methods
-	public float bao() {
+	public float ReadValue() {
 		return this.value;
 	}
 
@@ -18,9 +18,9 @@ internal sealed class hy : a {
 		}
 	}
 
-	public override gw Kind {
+	public override ValueKind Kind {
 		get {
-			return gw.Single;
+			return ValueKind.Single;
 		}
 	}
 }
