@@ -50,23 +50,23 @@ internal sealed class LongValue : TypedValue {
 		this.Flag(source.Flag());
 		switch (source.Kind) {
 			case ValueKind.Char: {
-				this.WriteValue((long)((CharField)source).ReadValue());
+				this.WriteValue(((CharField)source).ReadValue());
 				break;
 			}
 			case ValueKind.Int16: {
-				this.WriteValue((long)((ShortValue)source).ReadValue());
+				this.WriteValue(((ShortValue)source).ReadValue());
 				break;
 			}
 			case ValueKind.UInt16: {
-				this.WriteValue((long)((UShortValue)source).ReadValue());
+				this.WriteValue(((UShortValue)source).ReadValue());
 				break;
 			}
 			case ValueKind.Int32: {
-				this.WriteValue((long)((IntValue)source).ReadValue());
+				this.WriteValue(((IntValue)source).ReadValue());
 				break;
 			}
 			case ValueKind.UInt32: {
-				this.WriteValue((long)((UIntValue)source).ReadValue());
+				this.WriteValue(((UIntValue)source).ReadValue());
 				break;
 			}
 			case ValueKind.UInt64: {
@@ -94,7 +94,7 @@ internal sealed class LongValue : TypedValue {
 				break;
 			}
 			case ValueKind.IntPtr: {
-				this.WriteValue((long)(IntPtr)((IntPtrValue)source).ReadValue());
+				this.WriteValue((long)((IntPtrValue)source).ReadValue());
 				break;
 			}
 			case ValueKind.UIntPtr: {
@@ -102,11 +102,11 @@ internal sealed class LongValue : TypedValue {
 				break;
 			}
 			case ValueKind.Byte: {
-				this.WriteValue((long)((ByteValue)source).ReadValue());
+				this.WriteValue(((ByteValue)source).ReadValue());
 				break;
 			}
 			case ValueKind.SByte: {
-				this.WriteValue((long)((SByteValue)source).ReadValue());
+				this.WriteValue(((SByteValue)source).ReadValue());
 				break;
 			}
 			default: {
