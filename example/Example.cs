@@ -8,8 +8,8 @@ internal static class Example {
 		CharField letter = new CharField();
 		letter.Value = 'A';
 		Console.WriteLine("LongValue from CharField 'A': " + new LongValue().Assign(letter).Value);
-		SliceKey curve = new SliceKey(new ch(97), new ch(2), new ch(3));
-		Console.WriteLine("y^2 = x^3 + 2x + 3 mod 97, x = 3, odd y: " + curve.SplitAt(1, new ch(3)).Y.__n7bc7f65954ce5ae12c37f91b());
+		SliceKey curve = new SliceKey(new BigNumber(97), new BigNumber(2), new BigNumber(3));
+		Console.WriteLine("y^2 = x^3 + 2x + 3 mod 97, x = 3, odd y: " + curve.DecompressPoint(1, new BigNumber(3)).Y.ToNumber());
 		Console.WriteLine("DiskCache store: " + new DiskCache().Store.Name);
 	}
 }

@@ -1,54 +1,54 @@
 using System;
 
 
-internal sealed class SliceKey : ff {
+internal sealed class SliceKey : Curve {
 	// Fields
-	private readonly js empty;
-	private readonly ch source;
+	private readonly PrimeCurvePoint empty;
+	private readonly BigNumber prime;
 
 	// Methods
-	public SliceKey(ch source, ch first, ch second) {
-		this.source = source;
-		this.aur = this.CreateNode(first);
-		this.aus = this.CreateNode(second);
-		this.empty = new js(this, null, null);
+	public SliceKey(BigNumber prime, BigNumber a, BigNumber b) {
+		this.prime = prime;
+		this.CoefficientA = this.CreateElement(a);
+		this.CoefficientB = this.CreateElement(b);
+		this.empty = new PrimeCurvePoint(this, null, null);
 	}
 
 	public override int Length {
 		get {
-			return this.source.acu();
+			return this.prime.BitLength();
 		}
 	}
 
-	public override jq Empty {
+	public override CurvePoint Empty {
 		get {
 			return this.empty;
 		}
 	}
 
-	public override jq CreateSlice(ch start, ch end, bool compressed) {
-		return new js(this, this.CreateNode(start), this.CreateNode(end), compressed);
+	public override CurvePoint CreatePoint(BigNumber x, BigNumber y, bool compressed) {
+		return new PrimeCurvePoint(this, this.CreateElement(x), this.CreateElement(y), compressed);
 	}
 
-	protected internal override jq SplitAt(int bit, ch value) {
-		hr node = this.CreateNode(value);
-		hr root = node.__n7e1a341746e7c5cae637e63c(node.__neb0dd81a3fa5dd9029eee14a().__n47b6fcfe14dd879a8442d0b8(this.aur)).__n47b6fcfe14dd879a8442d0b8(this.aus).__n7e1a341746e7c5cae637e63c();
+	protected internal override CurvePoint DecompressPoint(int bit, BigNumber value) {
+		FieldElement x = this.CreateElement(value);
+		FieldElement root = x.Multiply(x.Square().Add(this.CoefficientA)).Add(this.CoefficientB).Sqrt();
 		if (root == null) {
 			throw new ArithmeticException(ei.alt(-1781717228));
 		}
-		ch rootValue = root.__n7bc7f65954ce5ae12c37f91b();
-		if ((rootValue.brl(0) ? 1 : 0) != bit) {
-			root = this.CreateNode(this.source.adf(rootValue));
+		BigNumber rootValue = root.ToNumber();
+		if ((rootValue.TestBit(0) ? 1 : 0) != bit) {
+			root = this.CreateElement(this.prime.Subtract(rootValue));
 		}
-		return new js(this, node, root, true);
+		return new PrimeCurvePoint(this, x, root, true);
 	}
 
-	public ch GetSource() {
-		return this.source;
+	public BigNumber GetPrime() {
+		return this.prime;
 	}
 
-	protected bool IsSameSource(SliceKey other) {
-		return this.aut(other) && this.source.Equals(other.source);
+	protected bool IsSameCurve(SliceKey other) {
+		return this.HasSameCoefficients(other) && this.prime.Equals(other.prime);
 	}
 
 	public override bool Equals(object obj) {
@@ -59,15 +59,15 @@ internal sealed class SliceKey : ff {
 		if (other == null) {
 			return false;
 		}
-		return this.IsSameSource(other);
+		return this.IsSameCurve(other);
 	}
 
-	public override hr CreateNode(ch value) {
-		return new hu(this.source, value);
+	public override FieldElement CreateElement(BigNumber value) {
+		return new PrimeFieldElement(this.prime, value);
 	}
 
 	public override int GetHashCode() {
 		int num = base.GetHashCode();
-		return (num ^ this.source.GetHashCode());
+		return (num ^ this.prime.GetHashCode());
 	}
 }

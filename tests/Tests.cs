@@ -51,20 +51,20 @@ public class Tests {
 
 	[Fact]
 	public void SliceKeyDecompressesPoints() {
-		SliceKey curve = new SliceKey(new ch(97), new ch(2), new ch(3));
+		SliceKey curve = new SliceKey(new BigNumber(97), new BigNumber(2), new BigNumber(3));
 		foreach (int x in new[] { 0, 1, 3, 4, 10, 11, 12 }) {
 			for (int bit = 0; bit < 2; bit++) {
-				BigInteger y = curve.SplitAt(bit, new ch(x)).Y.__n7bc7f65954ce5ae12c37f91b().Value;
+				BigInteger y = curve.DecompressPoint(bit, new BigNumber(x)).Y.ToNumber().Value;
 				Assert.Equal((x * x * x + 2 * x + 3) % 97, y * y % 97);
 				Assert.Equal(bit, (int)(y % 2));
 			}
 		}
-		Assert.Throws<ArithmeticException>(() => curve.SplitAt(0, new ch(2)));
+		Assert.Throws<ArithmeticException>(() => curve.DecompressPoint(0, new BigNumber(2)));
 		Assert.Equal(7, curve.Length);
-		SliceKey same = new SliceKey(new ch(97), new ch(2), new ch(3));
+		SliceKey same = new SliceKey(new BigNumber(97), new BigNumber(2), new BigNumber(3));
 		Assert.True(curve.Equals(same));
 		Assert.Equal(curve.GetHashCode(), same.GetHashCode());
-		Assert.False(curve.Equals(new SliceKey(new ch(101), new ch(2), new ch(3))));
+		Assert.False(curve.Equals(new SliceKey(new BigNumber(101), new BigNumber(2), new BigNumber(3))));
 	}
 
 	[Fact]

@@ -1,37 +1,37 @@
 using System.Numerics;
 
-internal sealed class hu : hr {
+internal sealed class PrimeFieldElement : FieldElement {
 	// Fields
-	private readonly ch q;
+	private readonly BigNumber q;
 	private readonly BigInteger x;
 
 	// Methods
-	public hu(ch q, ch x) {
+	public PrimeFieldElement(BigNumber q, BigNumber x) {
 		this.q = q;
 		this.x = ((x.Value % q.Value) + q.Value) % q.Value;
 	}
 
-	private hu Create(BigInteger value) {
-		return new hu(this.q, new ch(value));
+	private PrimeFieldElement Create(BigInteger value) {
+		return new PrimeFieldElement(this.q, new BigNumber(value));
 	}
 
 	private BigInteger Pow(BigInteger value, BigInteger exponent) {
 		return BigInteger.ModPow(value, exponent, this.q.Value);
 	}
 
-	public override hr __n47b6fcfe14dd879a8442d0b8(hr other) {
-		return this.Create(this.x + ((hu)other).x);
+	public override FieldElement Add(FieldElement other) {
+		return this.Create(this.x + ((PrimeFieldElement)other).x);
 	}
 
-	public override hr __n7e1a341746e7c5cae637e63c(hr other) {
-		return this.Create(this.x * ((hu)other).x);
+	public override FieldElement Multiply(FieldElement other) {
+		return this.Create(this.x * ((PrimeFieldElement)other).x);
 	}
 
-	public override hr __neb0dd81a3fa5dd9029eee14a() {
+	public override FieldElement Square() {
 		return this.Create(this.x * this.x);
 	}
 
-	public override hr __n7e1a341746e7c5cae637e63c() {
+	public override FieldElement Sqrt() {
 		BigInteger p = this.q.Value;
 		if (this.x.IsZero) {
 			return this;
@@ -67,12 +67,12 @@ internal sealed class hu : hr {
 		return this.Create(r);
 	}
 
-	public override ch __n7bc7f65954ce5ae12c37f91b() {
-		return new ch(this.x);
+	public override BigNumber ToNumber() {
+		return new BigNumber(this.x);
 	}
 
 	public override bool Equals(object obj) {
-		hu other = obj as hu;
+		PrimeFieldElement other = obj as PrimeFieldElement;
 		return other != null && this.q.Equals(other.q) && this.x == other.x;
 	}
 

@@ -1,28 +1,28 @@
 using System.Numerics;
 
-internal sealed class ch {
+internal sealed class BigNumber {
 	// Fields
 	internal readonly BigInteger Value;
 
 	// Methods
-	public ch(BigInteger value) {
+	public BigNumber(BigInteger value) {
 		this.Value = value;
 	}
 
-	public int acu() {
+	public int BitLength() {
 		return (int)this.Value.GetBitLength();
 	}
 
-	public bool brl(int n) {
+	public bool TestBit(int n) {
 		return !(this.Value >> n).IsEven;
 	}
 
-	public ch adf(ch other) {
-		return new ch(this.Value - other.Value);
+	public BigNumber Subtract(BigNumber other) {
+		return new BigNumber(this.Value - other.Value);
 	}
 
 	public override bool Equals(object obj) {
-		ch other = obj as ch;
+		BigNumber other = obj as BigNumber;
 		return other != null && this.Value == other.Value;
 	}
 
