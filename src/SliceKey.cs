@@ -67,7 +67,6 @@ internal sealed class SliceKey : Curve {
 	}
 
 	public override int GetHashCode() {
-		int num = base.GetHashCode();
-		return (num ^ this.prime.GetHashCode());
+		return base.GetHashCode() ^ this.prime.GetHashCode();
 	}
 }
