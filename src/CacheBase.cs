@@ -7,7 +7,7 @@ internal abstract class CacheBase {
 	private uint revision;
 	private bool enabled;
 	private string cachePath;
-	internal readonly gy Store;
+	internal readonly CacheStore Store;
 	internal static readonly log4net.ILog Log = log4net.LogManager.GetLogger(typeof(CacheBase));
 	private static string storeName = ei.alt(-1781699231);
 	private static string storeKey = ei.alt(-1781694915);
@@ -17,19 +17,19 @@ internal abstract class CacheBase {
 	private string currentKey = string.Empty;
 	private string currentLabel = string.Empty;
 	private int version = 1;
-	private List<gu> items = new List<gu>();
-	protected internal List<dx> Dependencies = new List<dx>();
+	private List<CacheItem> items = new List<CacheItem>();
+	protected internal List<CacheDependency> Dependencies = new List<CacheDependency>();
 	protected string Prefix = string.Empty;
-	protected List<hz> Listeners = new List<hz>();
+	protected List<CacheListener> Listeners = new List<CacheListener>();
 	private string lastHash = string.Empty;
 	// Methods
 	protected CacheBase(bool enabled, string cachePath) {
 		this.enabled = enabled;
 		this.cachePath = cachePath;
 		long[] values = this.LoadValues();
-		this.Store = new gy(CacheBase.storeKey, CacheBase.storeName, false);
-		this.Store.awc(ei.alt(-1781699269));
-		this.Store.awi(values);
+		this.Store = new CacheStore(CacheBase.storeKey, CacheBase.storeName, false);
+		this.Store.SetLabel(ei.alt(-1781699269));
+		this.Store.SetValues(values);
 	}
 
 	public string GetCacheKey() {
@@ -56,8 +56,8 @@ internal abstract class CacheBase {
 		return (DateTime)am.mf().bdx(am.mg(), "X[eS=Q^=&*", new object[] { this });
 	}
 
-	public hv FindRecord(string key, string name) {
-		return (hv)am.mf().bdx(am.mg(), "Welq'Q^=&*", new object[] { this, key, name });
+	public CacheRecord FindRecord(string key, string name) {
+		return (CacheRecord)am.mf().bdx(am.mg(), "Welq'Q^=&*", new object[] { this, key, name });
 	}
 
 	public void Flush() {
@@ -68,12 +68,12 @@ internal abstract class CacheBase {
 		return (uint)am.mf().bdx(am.mg(), "Ab)%KQ^=&*", new object[] { this });
 	}
 
-	public List<gu> QueryItems(string query, bool recursive) {
-		return (List<gu>)am.mf().bdx(am.mg(), "!#Uo`Q^=&*", new object[] { this, query, recursive });
+	public List<CacheItem> QueryItems(string query, bool recursive) {
+		return (List<CacheItem>)am.mf().bdx(am.mg(), "!#Uo`Q^=&*", new object[] { this, query, recursive });
 	}
 
-	public List<gu> QueryItemsInto(string query, bool recursive, List<gu> results, bool clear) {
-		return (List<gu>)am.mf().bdx(am.mg(), ".LMB'Q^=&*", new object[] { this, query, recursive, results, clear });
+	public List<CacheItem> QueryItemsInto(string query, bool recursive, List<CacheItem> results, bool clear) {
+		return (List<CacheItem>)am.mf().bdx(am.mg(), ".LMB'Q^=&*", new object[] { this, query, recursive, results, clear });
 	}
 
 	internal string BuildPath(string name) {
@@ -88,11 +88,11 @@ internal abstract class CacheBase {
 		return (int)am.mf().bdx(am.mg(), "6sGk=Q^=&*", new object[] { this, query });
 	}
 
-	protected int CountItems(List<gu> list) {
+	protected int CountItems(List<CacheItem> list) {
 		return (int)am.mf().bdx(am.mg(), "PLu(_Q^=&*", new object[] { this, list });
 	}
 
-	public int CountRecords(hv record) {
+	public int CountRecords(CacheRecord record) {
 		return (int)am.mf().bdx(am.mg(), "X5/u'Q^=&*", new object[] { this, record });
 	}
 
@@ -117,7 +117,7 @@ internal abstract class CacheBase {
 		// Fields
 		public string Key = string.Empty;
 		public string Label = ei.alt(-1781694915);
-		public List<gu> Entries = new List<gu>();
+		public List<CacheItem> Entries = new List<CacheItem>();
 		public ulong Size;
 	}
 
@@ -128,7 +128,7 @@ internal abstract class CacheBase {
 
 		// Fields
 		public string Name = string.Empty;
-		public List<gu> Members = new List<gu>();
+		public List<CacheItem> Members = new List<CacheItem>();
 	}
 
 	internal sealed class QueryState {
@@ -138,7 +138,7 @@ internal abstract class CacheBase {
 
 		// Fields
 		public bool IsReadOnly;
-		public List<gu> Children = new List<gu>();
+		public List<CacheItem> Children = new List<CacheItem>();
 		public string Path = string.Empty;
 		public string Source = string.Empty;
 		public int Depth = 1;

@@ -5,7 +5,7 @@ using System.IO;
 namespace Ixledor.Library {
 	internal static class Directories {
 		// Methods
-		public static string Cache(ay kind) {
+		public static string Cache(DirectoryKind kind) {
 			string root = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 			string path = Path.Combine(root, kind.ToString()) + Path.DirectorySeparatorChar;
 			Directory.CreateDirectory(path);

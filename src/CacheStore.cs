@@ -1,4 +1,4 @@
-internal sealed class gy {
+internal sealed class CacheStore {
 	// Fields
 	internal readonly string Key;
 	internal readonly string Name;
@@ -7,17 +7,17 @@ internal sealed class gy {
 	internal long[] Values;
 
 	// Methods
-	public gy(string key, string name, bool flag) {
+	public CacheStore(string key, string name, bool flag) {
 		this.Key = key;
 		this.Name = name;
 		this.Flag = flag;
 	}
 
-	public void awc(string label) {
+	public void SetLabel(string label) {
 		this.Label = label;
 	}
 
-	public void awi(long[] values) {
+	public void SetValues(long[] values) {
 		this.Values = values;
 	}
 }
