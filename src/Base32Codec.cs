@@ -65,14 +65,14 @@ internal sealed class Base32Codec {
 			if(bits > 8) {
 				v = (byte)(data[index++] >> (bits - 5));
 				if(index != data.Length) {
-					v = (byte)((((byte)(data[index] << (16 - bits & 31))) >> 3) | v);
+					v = (byte)((((byte)(data[index] << (16 - bits))) >> 3) | v);
 				}
 				bits -= 3;
 			} else if(bits == 8) {
 				v = (byte)(data[index++] >> 3);
 				bits -= 3;
 			} else {
-				v = (byte)(((byte)(data[index] << (8 - bits & 31))) >> 3);
+				v = (byte)(((byte)(data[index] << (8 - bits))) >> 3);
 				bits += 5;
 			}
 			result.Append(Alphabet[v]);
