@@ -98,7 +98,7 @@ internal sealed class LongValue : TypedValue {
 				break;
 			}
 			case ValueKind.UIntPtr: {
-				this.WriteValue((long)(ulong)((UIntPtrValue)source).ReadValue());
+				this.WriteValue((long)((UIntPtrValue)source).ReadValue());
 				break;
 			}
 			case ValueKind.Byte: {
